@@ -1,0 +1,28 @@
+using System;
+
+namespace Obvemex
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            Console.WriteLine("A ededini daxil edin");
+            string _senga = Console.ReadLine();
+            Console.WriteLine("B ededini daxil edin");
+            string _friday = Console.ReadLine();
+            Console.WriteLine("C ededini daxil edin");
+            string _cyclop = Console.ReadLine();
+            // Int32.Parse throws FormatException on non-numeric or empty input, and
+            // OverflowException outside the int range.
+            int _sintetic = Int32.Parse(_senga);
+            int _hyip = Int32.Parse(_friday);
+            int _keys = Int32.Parse(_cyclop);
+            // The sum and product run unchecked, so a large sum wraps silently. For example, A=1,
+            // B=2, C=4 gives (1+2)*(1+2)-4 = 5.
+            int _poisonous = (_sintetic + _hyip) * (_sintetic + _hyip) - _keys;
+            Console.WriteLine(string.Format("({0}+ {1})*2 - {2} = {3}", _sintetic, _hyip, _keys, _poisonous));
+            Console.ReadKey();
+            Console.Beep(659, 125);
+        }
+    }
+}
