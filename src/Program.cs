@@ -18,8 +18,8 @@ namespace Obvemex
             int _hyip = Int32.Parse(_friday);
             int _keys = Int32.Parse(_cyclop);
             // The sum and product run unchecked, so a large sum wraps silently. For example, A=1,
-            // B=2, C=4 gives (1+2)*(1+2)-4 = 5.
-            int _poisonous = (_sintetic + _hyip) * (_sintetic + _hyip) - _keys;
+            // B=2, C=4 gives (1+2)*2-4 = 2.
+            int _poisonous = (_sintetic + _hyip) * 2 - _keys;
             Console.WriteLine(string.Format("({0}+ {1})*2 - {2} = {3}", _sintetic, _hyip, _keys, _poisonous));
             Console.ReadKey();
             Console.Beep(659, 125);
