@@ -7,22 +7,22 @@ namespace Obvemex
         static void Main(string[] args)
         {
             Console.WriteLine("A ededini daxil edin");
-            string _senga = Console.ReadLine();
+            string aInput = Console.ReadLine();
             Console.WriteLine("B ededini daxil edin");
-            string _friday = Console.ReadLine();
+            string bInput = Console.ReadLine();
             Console.WriteLine("C ededini daxil edin");
-            string _cyclop = Console.ReadLine();
+            string cInput = Console.ReadLine();
             try
             {
                 // Int32.Parse throws FormatException on non-numeric or empty input, and
                 // OverflowException outside the int range.
-                int _sintetic = Int32.Parse(_senga);
-                int _hyip = Int32.Parse(_friday);
-                int _keys = Int32.Parse(_cyclop);
+                int a = Int32.Parse(aInput);
+                int b = Int32.Parse(bInput);
+                int c = Int32.Parse(cInput);
                 // The sum and product run unchecked, so a large sum wraps silently. For example, A=1,
                 // B=2, C=4 gives (1+2)*2-4 = 2.
-                int _poisonous = (_sintetic + _hyip) * 2 - _keys;
-                Console.WriteLine(string.Format("({0}+ {1})*2 - {2} = {3}", _sintetic, _hyip, _keys, _poisonous));
+                int result = (a + b) * 2 - c;
+                Console.WriteLine(string.Format("({0}+ {1})*2 - {2} = {3}", a, b, c, result));
             }
             catch (Exception e) when (e is FormatException || e is OverflowException)
             {
